@@ -8,9 +8,15 @@ namespace VisorRPT
     public partial class Form1 : Form
     {
 
-        public Form1()
+        public Form1(string[] args)
         {
             InitializeComponent();
+            crReport = reportDocument1;
+            if (args.Length > 0)
+            { crReport.Load(args[0]); }
+            if (args.Length > 1)
+            { this.Text = args[1]; }
+            crystalReportViewer1.ReportSource = crReport;
         }
 
         private void label1_Click(object sender, EventArgs e)
@@ -39,7 +45,7 @@ namespace VisorRPT
             crReport.ExportOptions.ExportDestinationType = ExportDestinationType.DiskFile;
             if (!System.IO.Directory.Exists("tmp"))
             { System.IO.Directory.CreateDirectory("tmp"); }
-            crReport.ExportToDisk(ExportFormatType.PortableDocFormat, "tmp\\" + (this.Text.Replace('/', '-') + ".pdf") );
+            crReport.ExportToDisk(ExportFormatType.PortableDocFormat, System.IO.Path.Combine("tmp", this.Text.Replace('/', '-') + ".pdf") );
         }
         private void PDF_Click(object sender, EventArgs e)
         {
@@ -48,8 +54,8 @@ namespace VisorRPT
             crReport.ExportOptions.ExportDestinationType = ExportDestinationType.DiskFile;
             if (!System.IO.Directory.Exists("tmp"))
             { System.IO.Directory.CreateDirectory("tmp"); }
-            crReport.ExportToDisk(ExportFormatType.PortableDocFormat, "tmp\\" + 
-                                 ( this.Text.Replace('/', '-')  + ".pdf") );
+            crReport.ExportToDisk(ExportFormatType.PortableDocFormat, System.IO.Path.Combine("tmp", 
+                                 this.Text.Replace('/', '-')  + ".pdf") );
         }
 
     }
