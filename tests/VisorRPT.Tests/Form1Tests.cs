@@ -49,8 +49,11 @@ namespace VisorRPT.Tests
             Console.SetOut(salida);
             form.Controls["Copias"].Text = "3";
             ((Button)form.Controls["ImpDirecto"]).PerformClick();
+            form.Controls["Copias"].Text = "";
+            ((Button)form.Controls["ImpDirecto"]).PerformClick();
             Console.SetOut(consola);
             Assert.Contains("Imprimiendo 3 copias de " + informe, salida.ToString());
+            Assert.Contains("Imprimiendo 1 copias de " + informe, salida.ToString());
         }
 
         [Theory]

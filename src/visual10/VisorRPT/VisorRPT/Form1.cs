@@ -33,7 +33,9 @@ namespace VisorRPT
         {
             //Imprime el informe en la impresora predeterminada.
 
-            int copies = Convert.ToInt32(Copias.Text);
+            int copies;
+            if (!int.TryParse(Copias.Text, out copies))
+            { copies = 1; }
             crReport.PrintOptions.PrinterName = "";
             crReport.PrintToPrinter(copies, false, 0, 0);
         }
