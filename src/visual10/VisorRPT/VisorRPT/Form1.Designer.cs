@@ -1,13 +1,9 @@
 using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using System;
 using System.ComponentModel;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using VisorRPT;
 
 namespace VisorRPT
 {
@@ -15,10 +11,9 @@ namespace VisorRPT
 	{
 		private void DisposeComponents()
 		{
-			Container container = this.components;
-			if (container != null)
+			if (this.components != null)
 			{
-				((IDisposable)container).Dispose();
+				this.components.Dispose();
 			}
 		}
 
